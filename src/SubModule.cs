@@ -14,7 +14,7 @@ namespace DeveloperConsoleMenuButton
     {
         public static void Postfix(ref List<EscapeMenuItemVM> __result)
         {
-            EscapeMenuItemVM dev_menu_button = new EscapeMenuItemVM(new TextObject("Developer Console"), (Action<object>)((object o) => DeveloperConsole.SubModule.toggle_imgui_console_visibility(UIntPtr.Zero)));
+            EscapeMenuItemVM dev_menu_button = new EscapeMenuItemVM(new TextObject("Developer Console"), o => DeveloperConsole.SubModule.toggle_imgui_console_visibility(UIntPtr.Zero));
             __result.Insert(1, dev_menu_button);
         }
     }
