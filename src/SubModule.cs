@@ -14,8 +14,7 @@ namespace DeveloperConsoleMenuButton
     {
         public static void Postfix(ref List<EscapeMenuItemVM> __result)
         {
-            EscapeMenuItemVM dev_menu_button = new EscapeMenuItemVM(new TextObject("Developer Console"), o => DeveloperConsole.SubModule.toggle_imgui_console_visibility(UIntPtr.Zero));
-            __result.Insert(1, dev_menu_button);
+            __result.Insert(1, new EscapeMenuItemVM(new TextObject("Developer Console"), o => DeveloperConsole.SubModule.toggle_imgui_console_visibility(UIntPtr.Zero)));
         }
     }
 
